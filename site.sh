@@ -1,0 +1,62 @@
+#!/bin/bash
+# Builds the projects, assembles the site folder, serves it, or runs the tests:
+#   bash site.sh build    build every project (Model, DAL, BLL, the front, FreeTextBox, tests)
+#   bash site.sh start    build, then serve
+#   bash site.sh serve    assemble the site folder and serve it (nginx and fastcgi-mono-server4)
+#   bash site.sh test     build, then run all tests
+# PORT: the HTTP port on 127.0.0.1 (8080); SITE: the site folder (./site).
+set -e
+cd "$(dirname "$0")"
+PORT=${PORT:-8080}
+SITE=${SITE:-$PWD/site}
+
+build() {
+  dotnet build tests/Tests.csproj -nologo -v q
+}
+
+assemble() {
+  mkdir -p "$SITE/bin" "$SITE/App_Data" "$SITE/CP" "$SITE/admin"
+  cp 006_part/src/*.aspx 006_part/src/*.master 006_part/web.config "$SITE/"
+  cp build/Front/*.dll "$SITE/bin/"
+  cp 006_part/App_Data/School.sql "$SITE/App_Data/"
+  [ -f "$SITE/App_Data/School.db" ] || sqlite3 "$SITE/App_Data/School.db" < 006_part/App_Data/School.sql
+  cp 004_part/src/* 005_part/src/* "$SITE/admin/"
+}
+
+serve() {
+  assemble
+  local fcgi=$((PORT + 1))
+  mkdir -p "$SITE/nginx"
+  cat > "$SITE/nginx/nginx.conf" <<CONF
+pid $SITE/nginx/nginx.pid;
+error_log $SITE/nginx/error.log;
+events { worker_connections 64; }
+http {
+  access_log off;
+  client_max_body_size 10m;
+  server {
+    listen 127.0.0.1:$PORT;
+    rewrite ^/\$ /Default.aspx;
+    location / {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param PATH_INFO "";
+      fastcgi_param SCRIPT_FILENAME $SITE\$fastcgi_script_name;
+      fastcgi_pass 127.0.0.1:$fcgi;
+    }
+  }
+}
+CONF
+  trap 'kill $(jobs -p) 2>/dev/null' EXIT
+  fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$fcgi /loglevels=Error &
+  nginx -p "$SITE/nginx" -c "$SITE/nginx/nginx.conf" -g 'daemon off;' &
+  echo "Serving http://127.0.0.1:$PORT/ (admin area: http://127.0.0.1:$PORT/admin/Login.aspx)"
+  wait
+}
+
+case "$1" in
+  build) build ;;
+  start) build; serve ;;
+  serve) serve ;;
+  test) build; mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" build/Tests/Tests.dll ;;
+  *) echo "usage: bash site.sh build|start|serve|test"; exit 2 ;;
+esac
