@@ -46,9 +46,11 @@ http {
   }
 }
 CONF
-  trap 'kill $(jobs -p) 2>/dev/null' EXIT
   fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$fcgi /loglevels=Error &
+  local servers=$!
   nginx -p "$SITE/nginx" -c "$SITE/nginx/nginx.conf" -g 'daemon off;' &
+  servers="$servers $!"
+  trap "kill $servers 2>/dev/null; exit" EXIT TERM INT
   echo "Serving http://127.0.0.1:$PORT/ (admin area: http://127.0.0.1:$PORT/admin/Login.aspx)"
   wait
 }

@@ -1,0 +1,8 @@
+<%@ Page Language="C#" MasterPageFile="Admin.Master" AutoEventWireup="true" CodeFile="AddNewsAll.aspx.cs" Inherits="admin_AddNewsAll" ValidateRequest="false" %>
+<%@ Register Assembly="FreeTextBox" Namespace="FreeTextBoxControls" TagPrefix="FTB" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    标题：<asp:TextBox ID="TextBox1" runat="server" /><br />
+    内容：<FTB:FreeTextBox ID="FreeTextBox1" runat="server" Rows="15" Columns="80" /><br />
+    <asp:Button ID="Button1" runat="server" Text="添加" OnClick="Button1_Click" />
+    <asp:Label ID="Label1" runat="server" />
+</asp:Content>

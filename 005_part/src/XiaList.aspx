@@ -1,0 +1,16 @@
+<%@ Page Language="C#" MasterPageFile="Admin.Master" AutoEventWireup="true" CodeFile="XiaList.aspx.cs" Inherits="admin_XiaList" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <asp:GridView ID="GridView1" runat="server" DataSourceID="ObjectDataSource1" DataKeyNames="Id" AutoGenerateColumns="False" OnRowDataBound="GridView1_RowDataBound">
+        <Columns>
+            <asp:TemplateField>
+                <HeaderTemplate><asp:CheckBox ID="CheckBox1" runat="server" /></HeaderTemplate>
+                <ItemTemplate><asp:CheckBox ID="CheckBox2" runat="server" /></ItemTemplate>
+            </asp:TemplateField>
+            <asp:HyperLinkField DataTextField="CpName" HeaderText="标题" DataNavigateUrlFields="CpTupian" DataNavigateUrlFormatString="../CP/{0}" />
+        </Columns>
+    </asp:GridView>
+    <asp:Button ID="Button1" runat="server" Text="删除选中" OnClick="Button1_Click" />
+    <asp:ObjectDataSource ID="ObjectDataSource1" runat="server" TypeName="BLL.Tb_cpBLL" SelectMethod="SelectAllTYPEID">
+        <SelectParameters><asp:QueryStringParameter Name="ccjg" QueryStringField="id" Type="String" /></SelectParameters>
+    </asp:ObjectDataSource>
+</asp:Content>
