@@ -34,9 +34,11 @@ events { worker_connections 64; }
 http {
   access_log off;
   client_max_body_size 10m;
+  charset utf-8;
   server {
     listen 127.0.0.1:$PORT;
     rewrite ^/\$ /Default.aspx;
+    location ^~ /App_Data/ { return 403; }
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";
