@@ -24,20 +24,13 @@ namespace Tests
             browser = new Browser(site);
         }
 
-        private void SignIn()
-        {
-            browser.Get("admin/Login.aspx");
-            Assert.Equal(HttpStatusCode.Found, browser.Post("admin/Login.aspx", "TextBox1", "admin", "TextBox2", "admin", "ImageButton1.x", "3", "ImageButton1.y", "4"));
-            Assert.Equal("/admin/LyList.aspx", browser.Location);
-        }
-
         [Fact]
         public void SignInWithWrongPasswordShowsMessage()
         {
             browser.Get("admin/Login.aspx");
             Assert.Equal(HttpStatusCode.OK, browser.Post("admin/Login.aspx", "TextBox1", "admin", "TextBox2", "wrong", "ImageButton1.x", "3", "ImageButton1.y", "4"));
             Assert.Contains("账号或密码错误", browser.Html);
-            SignIn();
+            browser.SignInAsAdmin();
         }
 
         [Fact]
@@ -45,7 +38,7 @@ namespace Tests
         {
             Assert.Equal(HttpStatusCode.Found, browser.Get("admin/AddNews.aspx"));
             Assert.Equal("/admin/Login.aspx", browser.Location);
-            SignIn();
+            browser.SignInAsAdmin();
             Assert.Equal(HttpStatusCode.OK, browser.Get("admin/AddNews.aspx"));
         }
 
@@ -64,7 +57,7 @@ namespace Tests
         [Fact]
         public void AddNewsSavesPlainTextAsTypeOne()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             browser.Get("admin/AddNews.aspx");
             browser.Post("admin/AddNews.aspx", "newtitle", "plain", "TextBox1", "a b\r\nc", "Button1", "添加");
             Assert.Contains("添加成功", browser.Html);
@@ -74,7 +67,7 @@ namespace Tests
         [Fact]
         public void AddNewsAllSavesHtmlUnderItsCategory()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             browser.Get("admin/AddNewsAll.aspx?id=2");
             browser.Post("admin/AddNewsAll.aspx?id=2", "TextBox1", "rich", "FreeTextBox1", "<p><b>bold</b></p>", "Button1", "添加");
             Assert.Contains("添加成功", browser.Html);
@@ -84,7 +77,7 @@ namespace Tests
         [Fact]
         public void AddXiaSavesDocAndRefusesOtherFiles()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             browser.Get("admin/AddXia.aspx?id=1");
             browser.PostFile("admin/AddXia.aspx?id=1", "FileUpload1", "notes.txt", "text", "TextBox1", "refused", "Button1", "添加");
             Assert.Contains("必须是DOC文件", browser.Html);
@@ -109,7 +102,7 @@ namespace Tests
         [Fact]
         public void ListsDeleteTheCheckedRows()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             Tb_newsBLL.Insert(new Tb_news(0, "news3", "c", "", 3, "t"));
             ListDeletesCheckedRow("admin/NewsList.aspx?id=3", "news3", () => Tb_newsBLL.SelectAllTYPE(3).Any(n => n.NewsTitle == "news3"));
             Tb_cpBLL.Insert(new Tb_cp(0, "download9", "9", "", "d9.doc", "", "", "", 1));
@@ -137,7 +130,7 @@ namespace Tests
         [Fact]
         public void ListWithNothingCheckedAsksForRows()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             Tb_newsBLL.Insert(new Tb_news(0, "kept", "c", "", 1, "t"));
             browser.Get("admin/NewsList.aspx?id=1");
             browser.Post("admin/NewsList.aspx?id=1", "Button1", "删除选中");
@@ -148,7 +141,7 @@ namespace Tests
         [Fact]
         public void ShowPagesShowTheMessage()
         {
-            SignIn();
+            browser.SignInAsAdmin();
             Tb_lyBLL.Insert(new Tb_ly(0, "Li <Lei>", "18", "男", "line1<br>a&nbsp;b", "555", "road", "li@example.org", "100000", "12345", 1));
             int id = Tb_lyBLL.SelectAll(1).Last().Id;
             foreach (string page in new[] { "ShowLy", "ShowZp", "ShowZxbm" })

@@ -58,8 +58,7 @@ namespace Tests
         [Fact]
         public void ShowxiaobaoShowsNewsAddedByTheAdmin()
         {
-            browser.Get("admin/Login.aspx");
-            browser.Post("admin/Login.aspx", "TextBox1", "admin", "TextBox2", "admin", "ImageButton1.x", "1", "ImageButton1.y", "1");
+            browser.SignInAsAdmin();
             browser.Get("admin/AddNewsAll.aspx?id=2");
             browser.Post("admin/AddNewsAll.aspx?id=2", "TextBox1", "issue 7", "FreeTextBox1", "<p>paper text</p>", "Button1", "添加");
             int id = Tb_newsBLL.SelectAllTYPE(2).Single(n => n.NewsTitle == "issue 7").Id;

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using Xunit;
 
 namespace Tests
 {
@@ -29,11 +30,12 @@ namespace Tests
             start.EnvironmentVariables["PORT"] = port.ToString();
             start.EnvironmentVariables["SITE"] = Folder;
             process = Process.Start(start);
+            Browser probe = new Browser(this);
             for (int i = 0; i < 120; i++)
             {
                 try
                 {
-                    if (new Browser(this).Get("Default.aspx") == HttpStatusCode.OK) return;
+                    if (probe.Get("Default.aspx") == HttpStatusCode.OK) return;
                 }
                 catch (AggregateException) { }
                 System.Threading.Thread.Sleep(500);
@@ -72,6 +74,16 @@ namespace Tests
         public HttpStatusCode Get(string path)
         {
             return Send(new HttpRequestMessage(HttpMethod.Get, site.Address + path));
+        }
+
+        /// <summary>
+        /// Signs in with the seeded admin account, as admin/Login.aspx takes it.
+        /// </summary>
+        public void SignInAsAdmin()
+        {
+            Get("admin/Login.aspx");
+            Assert.Equal(HttpStatusCode.Found, Post("admin/Login.aspx", "TextBox1", "admin", "TextBox2", "admin", "ImageButton1.x", "3", "ImageButton1.y", "4"));
+            Assert.Equal("/admin/LyList.aspx", Location);
         }
 
         /// <summary>
