@@ -51,10 +51,10 @@ namespace Tests
             member.Dizhi = "street";
             Assert.Equal(1, Tb_userBLL.Update(member));
             Assert.Equal("street", Tb_userBLL.Select(member.Id).Dizhi);
-            Assert.Equal(2, Tb_userBLL.SelectAll().Count);
+            Assert.Equal(3, Tb_userBLL.SelectAll().Count);
             Tb_userBLL.Delete(member);
             Assert.True(Tb_userBLL.DeleteBySelect(admin.Id.ToString()));
-            Assert.Empty(Tb_userBLL.SelectAll());
+            Assert.Equal("member", Tb_userBLL.SelectAll().Single().AdminName);
         }
 
         [Fact]

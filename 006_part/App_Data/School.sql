@@ -15,6 +15,7 @@ create table pingyu(id integer primary key autoincrement, xingming text, pingyu 
 
 -- userId 1 = admin, 2 = front member
 insert into tb_user(adminName, adminPass, userId) values('admin', 'admin', 1);
+insert into tb_user(adminName, adminPass, userId) values('member', 'member', 2);
 -- the front master shows contact entry 1 on every page
 insert into tb_lxwm(id, lxwmName) values(1, '联系我们');
 -- news categories: 1 has its own page (AddNews); 3 is the list of Tb_newsDAL.SelectAll
