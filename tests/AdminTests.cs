@@ -81,6 +81,8 @@ namespace Tests
             browser.Get("admin/AddXia.aspx?id=1");
             browser.PostFile("admin/AddXia.aspx?id=1", "FileUpload1", "notes.txt", "text", "TextBox1", "refused", "Button1", "添加");
             Assert.Contains("必须是DOC文件", browser.Html);
+            Assert.Equal(HttpStatusCode.OK, browser.PostFile("admin/AddXia.aspx?id=1", "FileUpload1", "", "", "TextBox1", "refused", "Button1", "添加"));
+            Assert.Contains("必须是DOC文件", browser.Html);
             browser.PostFile("admin/AddXia.aspx?id=1", "FileUpload1", "form.doc", "doc text", "TextBox1", "form", "Button1", "添加");
             Assert.Contains("添加成功", browser.Html);
             Tb_cp cp = Tb_cpBLL.SelectAllTYPEID("1").Single(c => c.CpName != "refused" && c.CpName == "form");

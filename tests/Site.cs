@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -108,7 +109,10 @@ namespace Tests
             }
             if (fileId != null)
             {
-                form.Add(new StringContent(text), Name(fileId), fileName);
+                // as a browser sends it, also with no file chosen (an empty file name)
+                StringContent file = new StringContent(text);
+                file.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data") { Name = "\"" + Name(fileId) + "\"", FileName = "\"" + fileName + "\"" };
+                form.Add(file);
             }
             return Send(new HttpRequestMessage(HttpMethod.Post, site.Address + path) { Content = form });
         }

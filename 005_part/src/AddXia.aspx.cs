@@ -17,8 +17,8 @@ public partial class admin_AddXia : System.Web.UI.Page
         string str1 = GetFileNmae() + ".doc";
         if (FileUpload1.PostedFile != null)
         {
-            System.IO.FileInfo fi = new System.IO.FileInfo(FileUpload1.PostedFile.FileName);
-            if (fi.Extension != ".doc") { this.Label1.Text = "<script>alert('必须是DOC文件！')</script>"; return; }
+            string extension = System.IO.Path.GetExtension(FileUpload1.PostedFile.FileName);
+            if (extension.ToLower() != ".doc") { this.Label1.Text = "<script>alert('必须是DOC文件！')</script>"; return; }
             FileUpload1.PostedFile.SaveAs(Server.MapPath("../CP/" + str1));
         }
         Model.Tb_cp cp = new Model.Tb_cp();
