@@ -16,11 +16,11 @@ build() {
 
 assemble() {
   mkdir -p "$SITE/bin" "$SITE/App_Data" "$SITE/CP" "$SITE/admin"
-  cp 006_part/src/*.aspx 006_part/src/*.master 006_part/web.config "$SITE/"
+  cp Front/*.aspx Front/*.master Front/web.config "$SITE/"
   cp build/Front/*.dll "$SITE/bin/"
-  cp 006_part/App_Data/School.sql "$SITE/App_Data/"
-  [ -f "$SITE/App_Data/School.db" ] || sqlite3 "$SITE/App_Data/School.db" < 006_part/App_Data/School.sql
-  cp 004_part/src/* 005_part/src/* "$SITE/admin/"
+  cp Front/App_Data/School.sql "$SITE/App_Data/"
+  [ -f "$SITE/App_Data/School.db" ] || sqlite3 "$SITE/App_Data/School.db" < Front/App_Data/School.sql
+  cp admin/* "$SITE/admin/"
 }
 
 serve() {

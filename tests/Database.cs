@@ -22,7 +22,7 @@ namespace Tests
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + Path.Combine(folder, "School.db")))
             {
                 conn.Open();
-                new SqliteCommand(File.ReadAllText(Path.Combine(Root, "006_part/App_Data/School.sql")), conn).ExecuteNonQuery();
+                new SqliteCommand(File.ReadAllText(Path.Combine(Root, "Front/App_Data/School.sql")), conn).ExecuteNonQuery();
             }
         }
     }
