@@ -16,7 +16,7 @@ namespace DAL
         /// <summary>
         /// 执行增删改, returns the number of affected rows
         /// </summary>
-        public static int ExecuteNonQuert(string sql, params OleDbParameter[] parameters)
+        public static int ExecuteNonQuery(string sql, params OleDbParameter[] parameters)
         {
             using (OleDbConnection conn = new OleDbConnection(connectionString))
             {
@@ -74,7 +74,7 @@ namespace DAL
                 return false;
             }
             List<string> names = ids.ConvertAll(p => p.ParameterName);
-            return ExecuteNonQuert("delete from " + table + " where id in (" + string.Join(",", names) + ")", ids.ToArray()) > 0;
+            return ExecuteNonQuery("delete from " + table + " where id in (" + string.Join(",", names) + ")", ids.ToArray()) > 0;
         }
     }
 }

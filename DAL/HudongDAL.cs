@@ -41,17 +41,17 @@ namespace DAL
 
         public static int Insert(Hudong hudong)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(hudong, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(hudong, false));
         }
 
         public static int Update(Hudong hudong)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(hudong, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(hudong, true));
         }
 
         public static void Delete(Hudong hudong)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", hudong.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", hudong.Id));
         }
 
         public static Hudong Select(int id)

@@ -41,17 +41,17 @@ namespace DAL
 
         public static int Insert(PingYu pingyu)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(pingyu, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(pingyu, false));
         }
 
         public static int Update(PingYu pingyu)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(pingyu, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(pingyu, true));
         }
 
         public static void Delete(PingYu pingyu)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", pingyu.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", pingyu.Id));
         }
 
         public static PingYu Select(int id)

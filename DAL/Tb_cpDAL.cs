@@ -43,17 +43,17 @@ namespace DAL
 
         public static int Insert(Tb_cp tb_cp)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_cp, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_cp, false));
         }
 
         public static int Update(Tb_cp tb_cp)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_cp, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_cp, true));
         }
 
         public static void Delete(Tb_cp tb_cp)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_cp.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_cp.Id));
         }
 
         public static Tb_cp Select(int id)

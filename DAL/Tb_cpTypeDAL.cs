@@ -37,17 +37,17 @@ namespace DAL
 
         public static int Insert(Tb_cpType tb_cptype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_cptype, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_cptype, false));
         }
 
         public static int Update(Tb_cpType tb_cptype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_cptype, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_cptype, true));
         }
 
         public static void Delete(Tb_cpType tb_cptype)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_cptype.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_cptype.Id));
         }
 
         public static Tb_cpType Select(int id)

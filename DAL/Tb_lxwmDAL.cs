@@ -37,17 +37,17 @@ namespace DAL
 
         public static int Insert(Tb_lxwm tb_lxwm)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_lxwm, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_lxwm, false));
         }
 
         public static int Update(Tb_lxwm tb_lxwm)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_lxwm, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_lxwm, true));
         }
 
         public static void Delete(Tb_lxwm tb_lxwm)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_lxwm.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_lxwm.Id));
         }
 
         public static Tb_lxwm Select(int id)

@@ -44,17 +44,17 @@ namespace DAL
 
         public static int Insert(Tb_ly tb_ly)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_ly, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_ly, false));
         }
 
         public static int Update(Tb_ly tb_ly)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_ly, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_ly, true));
         }
 
         public static void Delete(Tb_ly tb_ly)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_ly.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_ly.Id));
         }
 
         public static Tb_ly Select(int id)

@@ -37,17 +37,17 @@ namespace DAL
 
         public static int Insert(Tb_mkType tb_mktype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_mktype, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_mktype, false));
         }
 
         public static int Update(Tb_mkType tb_mktype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_mktype, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_mktype, true));
         }
 
         public static void Delete(Tb_mkType tb_mktype)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_mktype.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_mktype.Id));
         }
 
         public static Tb_mkType Select(int id)

@@ -39,17 +39,17 @@ namespace DAL
 
         public static int Insert(Tb_moKuai tb_mokuai)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_mokuai, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_mokuai, false));
         }
 
         public static int Update(Tb_moKuai tb_mokuai)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_mokuai, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_mokuai, true));
         }
 
         public static void Delete(Tb_moKuai tb_mokuai)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_mokuai.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_mokuai.Id));
         }
 
         public static Tb_moKuai Select(int id)

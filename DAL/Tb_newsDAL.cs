@@ -52,9 +52,9 @@ namespace DAL
                                          new OleDbParameter{ ParameterName="@newsType",OleDbType=OleDbType.Integer,Value=tb_news.NewsType },
                                          new OleDbParameter{ ParameterName="@newsTime",OleDbType=OleDbType.VarChar,Value=tb_news.NewsTime}
                                      };
-            // This returns the affected-row count from ExecuteNonQuert, which is 1 for a
+            // This returns the affected-row count from ExecuteNonQuery, which is 1 for a
             // successful single-row insert.
-            int n = DBHelper.ExecuteNonQuert(SQL_INSERT, parameters);
+            int n = DBHelper.ExecuteNonQuery(SQL_INSERT, parameters);
 
             return n;
         }
@@ -80,7 +80,7 @@ namespace DAL
                                          new OleDbParameter{ ParameterName="@id",OleDbType=OleDbType.Integer,Value=tb_news.Id },
                                      };
             // A result of 0 means no row has this Id and nothing was changed.
-            int n = DBHelper.ExecuteNonQuert(SQL_UPDATE, parameters);
+            int n = DBHelper.ExecuteNonQuery(SQL_UPDATE, parameters);
             return n;
         }
         #endregion
@@ -97,7 +97,7 @@ namespace DAL
 
             // The number of affected rows is discarded, so deleting an id that does not exist
             // passes silently.
-            DBHelper.ExecuteNonQuert(SQL_DELETE, parameters);
+            DBHelper.ExecuteNonQuery(SQL_DELETE, parameters);
         }
 
 
@@ -312,7 +312,7 @@ namespace DAL
             // IN list holds only integer text. Keep it built from the parsed values and never from
             // the raw keys, because this statement is concatenated and not parameterized.
             string sql = "delete from tb_news where id in (" + string.Join(",", ids) + ")";
-            int tag = DBHelper.ExecuteNonQuert(sql);
+            int tag = DBHelper.ExecuteNonQuery(sql);
             // The result is true when at least one row was removed. Ids that match no row give a
             // count of 0 and so false, even when the input parsed correctly.
             return (tag > 0);

@@ -43,17 +43,17 @@ namespace DAL
 
         public static int Insert(Tb_user tb_user)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_user, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_user, false));
         }
 
         public static int Update(Tb_user tb_user)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_user, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_user, true));
         }
 
         public static void Delete(Tb_user tb_user)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_user.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_user.Id));
         }
 
         public static Tb_user Select(int id)

@@ -38,17 +38,17 @@ namespace DAL
 
         public static int Insert(Tb_xwtype tb_xwtype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(tb_xwtype, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(tb_xwtype, false));
         }
 
         public static int Update(Tb_xwtype tb_xwtype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(tb_xwtype, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(tb_xwtype, true));
         }
 
         public static void Delete(Tb_xwtype tb_xwtype)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", tb_xwtype.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", tb_xwtype.Id));
         }
 
         public static Tb_xwtype Select(int id)

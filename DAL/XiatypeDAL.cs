@@ -37,17 +37,17 @@ namespace DAL
 
         public static int Insert(XiaType xiatype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_INSERT, Parameters(xiatype, false));
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, Parameters(xiatype, false));
         }
 
         public static int Update(XiaType xiatype)
         {
-            return DBHelper.ExecuteNonQuert(SQL_UPDATE, Parameters(xiatype, true));
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, Parameters(xiatype, true));
         }
 
         public static void Delete(XiaType xiatype)
         {
-            DBHelper.ExecuteNonQuert(SQL_DELETE, new OleDbParameter("@id", xiatype.Id));
+            DBHelper.ExecuteNonQuery(SQL_DELETE, new OleDbParameter("@id", xiatype.Id));
         }
 
         public static XiaType Select(int id)

@@ -17,8 +17,8 @@ public partial class Showxiaobao : System.Web.UI.Page
         if (!IsPostBack)
         {
             // A missing id converts to 0, and a non-numeric id throws FormatException.
-            int ids = Convert.ToInt32(Request.QueryString["id"]);
-            Model.Tb_news model = BLL.Tb_newsBLL.Select(ids);
+            int id = Convert.ToInt32(Request.QueryString["id"]);
+            Model.Tb_news model = BLL.Tb_newsBLL.Select(id);
             Label1.Text = model.NewsCout;
         }
     }

@@ -14,7 +14,7 @@ public partial class admin_AddXia : System.Web.UI.Page
     protected void Button1_Click(object sender, EventArgs e)
     {
         string str = Request.QueryString["id"];
-        string str1 = GetFileNmae() + ".doc";
+        string str1 = GetFileName() + ".doc";
         if (FileUpload1.PostedFile != null)
         {
             string extension = System.IO.Path.GetExtension(FileUpload1.PostedFile.FileName);
@@ -41,7 +41,7 @@ public partial class admin_AddXia : System.Web.UI.Page
     {
         return false;
     }
-    private string GetFileNmae()
+    private string GetFileName()
     {
         string year = DateTime.Now.Year.ToString();
         string month = DateTime.Now.Month.ToString("D2");

@@ -13,5 +13,5 @@
         </Columns>
     </asp:GridView>
     <asp:Button ID="Button1" runat="server" Text="删除选中" OnClick="Button1_Click" />
-    <asp:ObjectDataSource ID="ObjectDataSource1" runat="server" TypeName="BLL.HudpngBLL" SelectMethod="SelectAll"></asp:ObjectDataSource>
+    <asp:ObjectDataSource ID="ObjectDataSource1" runat="server" TypeName="BLL.HudongBLL" SelectMethod="SelectAll"></asp:ObjectDataSource>
 </asp:Content>

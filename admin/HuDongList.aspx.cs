@@ -35,7 +35,7 @@ public partial class admin_HuDongList : System.Web.UI.Page
         if (str.Length > 0)
         {
             str = str.Substring(0, str.Length - 1);
-            bool b = BLL.HudpngBLL.DeleteBySelect(str);
+            bool b = BLL.HudongBLL.DeleteBySelect(str);
             if (b)
             {
                 Page.ClientScript.RegisterStartupScript(GetType(), "", "<script>alert('删除成功！')</script>");

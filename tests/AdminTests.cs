@@ -113,8 +113,8 @@ namespace Tests
             Assert.DoesNotContain("product", browser.Html);
             ListDeletesCheckedRow("admin/XiaList.aspx?id=9", "download9", () => Tb_cpBLL.SelectAllTYPEID("9").Any());
             ListDeletesCheckedRow("admin/CpList.aspx", "product", () => Tb_cpBLL.SelectAll().Any(c => c.CpName == "product"));
-            HudpngBLL.Insert(new Hudong(0, "name", "class", "topic", "text", "time"));
-            ListDeletesCheckedRow("admin/HuDongList.aspx", "topic", () => HudpngBLL.SelectAll().Any());
+            HudongBLL.Insert(new Hudong(0, "name", "class", "topic", "text", "time"));
+            ListDeletesCheckedRow("admin/HuDongList.aspx", "topic", () => HudongBLL.SelectAll().Any());
             string[] pages = { "LyList", "ZpList", "ZsjmList" };
             for (int kind = 1; kind <= 3; kind++)
             {

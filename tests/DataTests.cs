@@ -35,7 +35,7 @@ namespace Tests
         public void DeleteBySelectWithoutValidIdIsFalse()
         {
             Assert.False(Tb_lyBLL.DeleteBySelect(""));
-            Assert.False(HudpngBLL.DeleteBySelect("x,,y"));
+            Assert.False(HudongBLL.DeleteBySelect("x,,y"));
             Assert.False(Tb_cpBLL.DeleteBySelect("99"));
             Assert.False(Tb_newsBLL.DeleteBySelect(null));
         }
@@ -97,16 +97,16 @@ namespace Tests
         {
             for (int i = 0; i < 12; i++)
             {
-                Assert.Equal(1, HudpngBLL.Insert(new Hudong(0, "x" + i, "b", "t", "n", "s")));
+                Assert.Equal(1, HudongBLL.Insert(new Hudong(0, "x" + i, "b", "t", "n", "s")));
             }
-            Assert.Equal(10, HudpngBLL.SelectAllSTOP10().Count);
-            Hudong hudong = HudpngBLL.Select(1);
+            Assert.Equal(10, HudongBLL.SelectAllSTOP10().Count);
+            Hudong hudong = HudongBLL.Select(1);
             hudong.Timu = "topic";
-            Assert.Equal(1, HudpngBLL.Update(hudong));
-            Assert.Equal("topic", HudpngBLL.SelectAll()[0].Timu);
-            HudpngBLL.Delete(hudong);
-            Assert.True(HudpngBLL.DeleteBySelect("2,3"));
-            Assert.Equal(9, HudpngBLL.SelectAll().Count);
+            Assert.Equal(1, HudongBLL.Update(hudong));
+            Assert.Equal("topic", HudongBLL.SelectAll()[0].Timu);
+            HudongBLL.Delete(hudong);
+            Assert.True(HudongBLL.DeleteBySelect("2,3"));
+            Assert.Equal(9, HudongBLL.SelectAll().Count);
 
             Assert.Equal(1, PinglunBLL.Insert(new PingYu(0, "p", "good", "s", "5", 4)));
             Assert.Equal(1, PinglunBLL.Insert(new PingYu(0, "q", "bad", "s", "1", 5)));

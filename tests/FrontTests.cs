@@ -25,7 +25,7 @@ namespace Tests
             Tb_newsBLL.Insert(new Tb_news(0, "notice", "c", "", 3, "t"));
             Tb_newsBLL.Insert(new Tb_news(0, "schoolnews", "c", "", 1, "t"));
             Tb_newsBLL.Insert(new Tb_news(0, "paper", "c", "", 2, "t"));
-            HudpngBLL.Insert(new Hudong(0, "n", "b", "question", "x", "t"));
+            HudongBLL.Insert(new Hudong(0, "n", "b", "question", "x", "t"));
             Tb_cpBLL.Insert(new Tb_cp(0, "timetable", "1", "", "tt.doc", "", "", "", 1));
             Assert.Equal(HttpStatusCode.OK, browser.Get(""));
             Assert.Contains("href=\"zjxf.aspx\">联系我们</a>", browser.Html);

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 namespace BLL
 {
     /// <summary>
-    /// HudpngBLL 的摘要说明
+    /// HudongBLL 的摘要说明
     /// </summary>
-    public class HudpngBLL
+    public class HudongBLL
     {
         /// <summary>
         /// 信息插入
@@ -13,7 +13,6 @@ namespace BLL
         /// <param name="hudong"></param>
         public static int Insert(Model.Hudong hudong)
         {
-            // The class is named HudpngBLL but calls HudongDAL; both names are used as they stand.
             return DAL.HudongDAL.Insert(hudong);
         }
         /// <summary>
