@@ -54,9 +54,7 @@ namespace DAL
                                      };
             // This returns the affected-row count from ExecuteNonQuery, which is 1 for a
             // successful single-row insert.
-            int n = DBHelper.ExecuteNonQuery(SQL_INSERT, parameters);
-
-            return n;
+            return DBHelper.ExecuteNonQuery(SQL_INSERT, parameters);
         }
         #endregion
 
@@ -80,8 +78,7 @@ namespace DAL
                                          new OleDbParameter{ ParameterName="@id",OleDbType=OleDbType.Integer,Value=tb_news.Id },
                                      };
             // A result of 0 means no row has this Id and nothing was changed.
-            int n = DBHelper.ExecuteNonQuery(SQL_UPDATE, parameters);
-            return n;
+            return DBHelper.ExecuteNonQuery(SQL_UPDATE, parameters);
         }
         #endregion
 
@@ -141,11 +138,7 @@ namespace DAL
         /// <returns></returns>
         public static List<Tb_news> SelectAll()
         {
-            // This query takes no parameters, but an empty array is still passed to ExecuteTable.
-            OleDbParameter[] parameters ={
-
-               };
-            DataTable dt = DBHelper.ExecuteTable(SQL_SELECT_ALL, parameters);
+            DataTable dt = DBHelper.ExecuteTable(SQL_SELECT_ALL);
             List<Tb_news> tb_newsList=new List<Tb_news>();
             foreach (DataRow dr in dt.Rows)
             {
@@ -312,10 +305,9 @@ namespace DAL
             // IN list holds only integer text. Keep it built from the parsed values and never from
             // the raw keys, because this statement is concatenated and not parameterized.
             string sql = "delete from tb_news where id in (" + string.Join(",", ids) + ")";
-            int tag = DBHelper.ExecuteNonQuery(sql);
             // The result is true when at least one row was removed. Ids that match no row give a
             // count of 0 and so false, even when the input parsed correctly.
-            return (tag > 0);
+            return DBHelper.ExecuteNonQuery(sql) > 0;
         }
         #endregion
     }
